@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FarsiLibrary.Win
+{
+    /// <summary>
+    /// Reports a tab change after it happens; nothing here can cancel it.
+    /// </summary>
+    public class TabStripItemChangedEventArgs : EventArgs
+    {
+        private FATabStripItem itm;
+        private FATabStripItemChangeTypes changeType;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public TabStripItemChangedEventArgs(FATabStripItem item, FATabStripItemChangeTypes type)
+        {
+            changeType = type;
+            itm = item;
+        }
+
+        /// <summary>
+        /// ChangeType and Item are fixed at construction and read-only.
+        /// </summary>
+        public FATabStripItemChangeTypes ChangeType
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return changeType; }
+        }
+
+        public FATabStripItem Item
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return itm; }
+        }
+    }
+}
