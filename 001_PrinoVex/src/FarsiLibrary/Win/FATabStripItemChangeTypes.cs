@@ -1,0 +1,9 @@
+namespace FarsiLibrary.Win
+{
+    /// <summary>
+    /// The kind of change a TabStripItemChangedEventArgs reports.
+    /// </summary>
+    public enum FATabStripItemChangeTypes
+    {
+    }
+}
