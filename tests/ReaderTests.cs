@@ -42,7 +42,7 @@ namespace PrinoVex.vCardImporter.Tests
             Assert.Contains("Likes café.", c.NoteBody);
             Assert.Equal("http://acme.example", c.WebPageURL);
             Assert.Equal("2", c.MailingAddress);
-            Assert.Equal(new[] { "john@im.example\n", "Jane Boss\n", "Mary Doe\n" }, new[] { c.IMAddress, c.ManagerName, c.Spouse });
+            Assert.Equal(new[] { "john@im.example", "Jane Boss", "Mary Doe" }, new[] { c.IMAddress, c.ManagerName, c.Spouse });
         }
 
         [Fact]

@@ -267,7 +267,7 @@ namespace PrinoVex.Migration.vCardReader
                                     objContact.FullName = element.Groups["strFN"].Value.Replace(@"sys_tool", @";");
                                 break;
                             case "N":
-                                regExFindallEle = new Regex(@"(?<strElement>(N))(;CHARSET=UTF-8)|(;LANGUAGE=en-us)?(:(?<strSurname>
+                                regExFindallEle = new Regex(@"(?<strElement>(N))(;CHARSET=UTF-8)?(;LANGUAGE=en-us)?(:(?<strSurname>
 		                                    		([^;\n\r]*))) (;(?<strGivenName>([^;\n\r]*)))?(;(?<strMidName>([^;\n\r]*)))? (;(?<strPrefix>([^;\n\r]*)))? 
 			                                    (;(?<strSuffix>[^;\n\r]*))?", RegExOptions);
                                 strElementValue = VCardParsingRequiredSpecialCharacterHandling(strElementValue);
@@ -580,11 +580,11 @@ namespace PrinoVex.Migration.vCardReader
                                     objContact.InternetFreeBusyAddress = element.Groups["strFBURL"].Value.Replace(@"sys_tool", @";");
                                 break;
                             case "X":
-                                strElementValue = VCardParsingRequiredSpecialCharacterHandling(strElementValue);
+                                strElementValue = VCardParsingRequiredSpecialCharacterHandling(strElementValue).TrimEnd('\n');
                                 // This uses Contains on the whole line, so only the first X-
                                 // property in this chain that the line mentions is applied. The
-                                // prefix is stripped, and any trailing newline is trimmed only
-                                // where TrimEnd is called.
+                                // prefix is stripped, and the line's trailing newline is trimmed
+                                // above.
                                 if (strElementValue.Contains(@"X-MS-OL-DEFAULT-POSTAL-ADDRESS:"))
                                     objContact.MailingAddress = strElementValue.Replace(@"X-MS-OL-DEFAULT-POSTAL-ADDRESS:", "").TrimEnd('\n').Replace(@"sys_tool", @";");
                                 else if (strElementValue.Contains(@"X-MS-TEL;VOICE;ASSISTANT:"))
