@@ -39,10 +39,18 @@ namespace PrinoVex.vCardImporter.Tests
                 new[] { c.HomeAddressAppartmentOrSuiteNumber, c.HomeAddressStreet, c.HomeAddressCity, c.HomeAddressState, c.HomeAddressPostalCode, c.HomeAddressCountry });
             Assert.Equal(new[] { "Suite 100", "1 Main St", "Chicago", "60601" },
                 new[] { c.OfficeLocation, c.BusinessAddressStreet, c.BusinessAddressCity, c.BusinessAddressPostalCode });
-            Assert.Contains("Likes café.", c.NoteBody);
+            Assert.Contains("Likes café au lait.", c.NoteBody);
             Assert.Equal("http://acme.example", c.WebPageURL);
             Assert.Equal("2", c.MailingAddress);
             Assert.Equal(new[] { "john@im.example", "Jane Boss", "Mary Doe" }, new[] { c.IMAddress, c.ManagerName, c.Spouse });
+        }
+
+        [Fact]
+        public void NotesAreReadInTheirOwnCharset()
+        {
+            List<Contact> contacts = Read();
+            Assert.StartsWith("Café crème", contacts[1].NoteBody);
+            Assert.StartsWith("Opéra", contacts[2].NoteBody);
         }
 
         [Fact]

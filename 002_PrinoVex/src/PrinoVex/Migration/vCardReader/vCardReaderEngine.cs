@@ -116,7 +116,7 @@ namespace PrinoVex.Migration.vCardReader
             try
             {
                 // Files are read as Windows-1252 unless a byte order mark says otherwise. The
-                // reader is not disposed here.
+                // reader is disposed once the file has been read.
                 System.IO.StreamReader objStreamReader = new StreamReader(vCardFilePath, System.Text.Encoding.GetEncoding(1252), true);
                 StringBuilder objStringBuilder = new StringBuilder();
                 while (!objStreamReader.EndOfStream)
@@ -146,6 +146,7 @@ namespace PrinoVex.Migration.vCardReader
                         LogHelper.LogException("PrinoVex.Migration.vCardReader  vCardReader  ReadFileText(): while loop", ex);
                     }
                 }
+                objStreamReader.Dispose();
             }
             catch (Exception ex)
             {
@@ -359,12 +360,10 @@ namespace PrinoVex.Migration.vCardReader
                                         if (attrStr == "HOME" && strType == "CELL")
                                         {
                                             objContact.MobileTelephoneNumber = strValue;
-                                            objContact.HomeTelephoneNumber = strValue;
                                         }
                                         else if (attrStr == "WORK" && strType == "CELL")
                                         {
                                             objContact.MobileTelephoneNumber = strValue;
-                                            objContact.BusinessTelephoneNumber = strValue;
                                         }
                                         else if (element.Groups["strType"].Value == "PREF")
                                             objContact.PrimaryTelephoneNumber = strValue;
@@ -532,24 +531,33 @@ namespace PrinoVex.Migration.vCardReader
                                 break;
                             case "NOTE":
                                 regExFindallEle = new Regex(@"((?<strElement>(NOTE))
-                                                (((;CHARSET=[^;]*)|(;CHARSET=utf-8))?;*(ENCODING=)?(?<strAttr>(QUOTED-PRINTABLE)))* 
+                                                (((;CHARSET=(?<strCharset>[^;]*))|(;CHARSET=utf-8))?;*(ENCODING=)?(?<strAttr>(QUOTED-PRINTABLE)))* 
                                                 ([^:]*)*  (:(?<strValue> (([^\n\r]*=[\n\r]+)*[^\n\r]*[^=][\n\r]*)
                                                 )))", RegExOptions);
                                 element = regExFindallEle.Match(strElementValue);
                                 if (element.Success)
                                 {
-                                    // The soft breaks are folded before decoding. "=0D=0A="
-                                    // becomes a space and "=\n=" becomes "=", so an escape split
-                                    // across a wrapped line joins up again. The decoded bytes are
-                                    // then read as UTF-8.
-                                    string strValue = element.Groups["strValue"].Value.Replace("=0D=0A=", " ").Replace("=\n=", "=");
+                                    // A note that is not quoted-printable is kept as read. In
+                                    // one that is, the soft breaks are folded before decoding.
+                                    // "=0D=0A=" becomes a space and "=\n" is dropped, so a word or
+                                    // an escape split across a wrapped line joins up again. The
+                                    // decoded bytes are then read in the note's charset, or as
+                                    // UTF-8 when it names none.
+                                    string strValue = element.Groups["strValue"].Value;
+                                    if (element.Groups["strAttr"].Value == "")
+                                    {
+                                        objContact.NoteBody = strValue;
+                                        break;
+                                    }
+                                    strValue = strValue.Replace("=0D=0A=", " ").Replace("=\n", "");
                                     byte[] decodedStream;
                                     // Here "continue" moves on to the next property of the card.
                                     // It does not end the card, so the contact is still raised or
                                     // collected.
                                     if (!QuotedPrintableDecode(strValue, out decodedStream))
                                         continue;
-                                    objContact.NoteBody = Encoding.UTF8.GetString(decodedStream);
+                                    string strCharset = element.Groups["strCharset"].Value;
+                                    objContact.NoteBody = (strCharset == "" ? Encoding.UTF8 : Encoding.GetEncoding(strCharset)).GetString(decodedStream);
                                 }
                                 break;
                             case "URL":
