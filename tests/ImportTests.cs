@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using PrinoVex.Migration.vCardImporter;
 using PrinoVex.Migration.vCardReader;
 using Xunit;
@@ -95,7 +97,13 @@ namespace PrinoVex.vCardImporter.Tests
         public void AStoreThatCannotBeOpenedOrAnEmptyFolderPathSavesNothing()
         {
             string pst = Path.Combine(NewFolder(), "no-such-folder", "x.pst");
-            Assert.Empty(DemoImport(Cards, pst, null, null));
+            // MainForm's background run passes the failure on, so RunWorkerCompleted reports no success.
+            MainForm form = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            GC.SuppressFinalize(form);
+            typeof(MainForm).GetField("m_vCardFolderPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Cards);
+            typeof(MainForm).GetField("m_existingPstPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, pst);
+            MethodInfo doWork = typeof(MainForm).GetMethod("backgroundWorker1_DoWork", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Throws<TargetInvocationException>(() => doWork.Invoke(form, new object[] { null, null }));
             Assert.False(File.Exists(pst));
 
             Environment.SetEnvironmentVariable("REDEMPTION_PROFILES", NewFolder());

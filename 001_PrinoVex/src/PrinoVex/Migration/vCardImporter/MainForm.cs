@@ -562,6 +562,8 @@ namespace PrinoVex.Migration.vCardImporter
             {
                 // Logging of Exception
                 ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  backgroundWorker1_DoWork()", ex);
+                // Passed on, so RunWorkerCompleted gets it in e.Error.
+                throw;
             }
         }
 
@@ -609,6 +611,7 @@ namespace PrinoVex.Migration.vCardImporter
             {
                 // Logging of Exception
                 ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  obj_vCardReader_RaiseContactListEvent()", ex);
+                throw;
             }
         }
         #endregion obj_vCardReader_RaiseContactListEvent(ArrayList objContactList)
@@ -693,11 +696,14 @@ namespace PrinoVex.Migration.vCardImporter
         {
             try
             {
-                // The bar is forced to 100, and the success message is shown even when DoWork
-                // caught and logged an error.
+                // The bar is forced to 100. The success message is shown only when DoWork passed
+                // on no error.
                 obj_ImportUserControl.progressBarImport.Value = 100;                
                 obj_ImportUserControl.btnOK.Enabled = true;
-                Util.ShowAlert(Messages.AppTitle, Messages.AppTitle, "vCard files imported to Microsoft Outlook PST file successfully.", Choice.YES, IconType.INFORMATION);
+                if (e.Error != null)
+                    Util.ShowAlert(Messages.AppTitle, Messages.AppTitle, "vCard files could not be imported to Microsoft Outlook PST file. " + e.Error.Message, Choice.YES, IconType.INFORMATION);
+                else
+                    Util.ShowAlert(Messages.AppTitle, Messages.AppTitle, "vCard files imported to Microsoft Outlook PST file successfully.", Choice.YES, IconType.INFORMATION);
 
                 // Give option to access home button once backgroundwork completed successfully
                 toolStripHome.Enabled = true;

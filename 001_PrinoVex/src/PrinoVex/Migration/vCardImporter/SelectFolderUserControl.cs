@@ -36,6 +36,7 @@ namespace PrinoVex.Migration.vCardImporter
                 if (EnableImportButtonEvent != null)
                     EnableImportButtonEvent();
             }
+            l_folderBrowser.Dispose();
         }
     }
 }

@@ -37,6 +37,7 @@ namespace PrinoVex.Migration.vCardImporter
                 if (EnableImportButtonEvent != null)
                     EnableImportButtonEvent();
             }
+            l_fileDialog.Dispose();
         }
     }
 }

@@ -16,8 +16,8 @@ namespace PrinoVex.Migration.vCardImporter
         private string m_ExistingPSTPath;
         /// <summary>
         /// Set when a target control reports a complete choice before any vCard folder was chosen;
-        /// browsing a folder afterwards then enables Import. It is never cleared, so a later radio
-        /// switch that disables Import can be undone by browsing again.
+        /// browsing a folder afterwards then enables Import. A radio switch, which shows an empty
+        /// target, clears it.
         /// </summary>
         private bool m_Check = false;
         private SelectFolderUserControl m_selectFolderUserControl;
@@ -64,6 +64,7 @@ namespace PrinoVex.Migration.vCardImporter
             {
                 //Disable Import Button
                 btnImport.Enabled = false;
+                m_Check = false;
 
                 try
                 {
@@ -140,6 +141,7 @@ namespace PrinoVex.Migration.vCardImporter
                 {
                     //Disabling Import button 
                     btnImport.Enabled = false;
+                    m_Check = false;
 
                     //Select Profile user control will  be added on form 
                     paneloptionbase.Controls.Clear();
@@ -192,6 +194,7 @@ namespace PrinoVex.Migration.vCardImporter
                 {
                     //Disabling Import button 
                     btnImport.Enabled = false;
+                    m_Check = false;
 
                     //Select folder user control will  be added on form 
                     paneloptionbase.Controls.Clear();
@@ -249,6 +252,7 @@ namespace PrinoVex.Migration.vCardImporter
                     // Cancelling the dialog keeps the previous path.
                     txtvCardFolderPath.Text = m_vCardFolderPath;
                 }
+                l_folderBrowser.Dispose();
 
                 //cehck variable is ture than newly folder or Existing PST file browse. Enable Import button
                 if (m_Check == true)
@@ -300,6 +304,7 @@ namespace PrinoVex.Migration.vCardImporter
                 if (rbDestinationFolder.Checked == true)
                 {
                     //Set the newly  created destination path and PST file name.
+                     m_selectFolderUserControl.NewPSTFolderPathevent -= new SelectFolderUserControl.NewPSTFolderPath(m_selectFolderUserControl_NewPSTFolderPathevent);
                      m_selectFolderUserControl.NewPSTFolderPathevent += new SelectFolderUserControl.NewPSTFolderPath(m_selectFolderUserControl_NewPSTFolderPathevent);
                     m_selectFolderUserControl.getFolderName();
                 }
@@ -307,6 +312,7 @@ namespace PrinoVex.Migration.vCardImporter
                 else if (rbPstFile.Checked == true)
                 {
                     //Select existing PST file name from user selection.
+                    m_SelectPstFileUserControl.PSTFilePathEvent -= new SelectPstFileUserControl.PSTFilePath(m_SelectPstFileUserControl_PSTFilePathEvent);
                     m_SelectPstFileUserControl.PSTFilePathEvent += new SelectPstFileUserControl.PSTFilePath(m_SelectPstFileUserControl_PSTFilePathEvent);
                     m_SelectPstFileUserControl.getPSTName();
                 }
@@ -314,6 +320,7 @@ namespace PrinoVex.Migration.vCardImporter
                 else if (rbProfile.Checked == true)
                 {
                     //Selected profile name selected by user
+                    m_SelectProfileUserControl.SelectedProfileEvent -= new ProfileListUserControl.SelectedProfile(m_SelectProfileUserControl_SelectedProfileEvent);
                     m_SelectProfileUserControl.SelectedProfileEvent += new ProfileListUserControl.SelectedProfile(m_SelectProfileUserControl_SelectedProfileEvent);
                     m_SelectProfileUserControl.getProfileName();
                 }
@@ -338,6 +345,7 @@ namespace PrinoVex.Migration.vCardImporter
             catch (Exception ex)
             {
                 ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   SelectvCardFolderUserControl  btnImport_Click()", ex);
+                Gadgets.Util.ShowAlert(Messages.AppTitle, Messages.AppTitle, ex.Message, Gadgets.Choice.YES, Gadgets.IconType.INFORMATION);
             }
 
         }

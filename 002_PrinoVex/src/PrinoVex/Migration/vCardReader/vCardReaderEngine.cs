@@ -764,7 +764,7 @@ namespace PrinoVex.Migration.vCardReader
                 {
                     // On the PST path the store is saved and the session is logged off.
                     // m_oPstStore is null if no PST logon took place, and the catch then logs the
-                    // exception.
+                    // exception and passes it on to the caller.
                     m_oPstStore.Save();
                     if (m_oSession.LoggedOn)
                     {
@@ -777,6 +777,7 @@ namespace PrinoVex.Migration.vCardReader
             catch (Exception ex)
             {
                 LogHelper.LogException("PrinoVex.Migration.vCardReader  vCardReaderEngine  ImportTOPstSyn()", ex);
+                throw;
             }
         }
 
