@@ -1,6 +1,5 @@
 namespace Logging {
     using System;
-    using System.Runtime.CompilerServices;
     using log4net;
     /// <summary>
     /// Static helper that writes errors and debug messages through one shared log4net logger.
@@ -11,8 +10,6 @@ namespace Logging {
             // shares one configuration.
             Logger = LogManager.GetLogger("");
         }
-        #pragma warning disable
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void LogException(string message, Exception exception) {
             // Null or empty messages are skipped so no blank error lines reach the log.
             if (!string.IsNullOrEmpty(message)) {
@@ -25,7 +22,6 @@ namespace Logging {
                 Logger.Error(exception.StackTrace);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void LogError(string message, string detail) {
             if (!string.IsNullOrEmpty(message)) {
                 Logger.Error(message);
@@ -34,15 +30,11 @@ namespace Logging {
                 Logger.Error(detail);
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void LogDebug(string message) {
             // Nothing is logged for a null or empty message.
             if (!string.IsNullOrEmpty(message)) {
                 Logger.Debug(message);
             }
-        }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public LogHelper() {
         }
         public static ILog Logger;
     }

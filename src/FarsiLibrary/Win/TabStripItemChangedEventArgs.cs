@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace FarsiLibrary.Win
 {
@@ -11,7 +10,6 @@ namespace FarsiLibrary.Win
         private FATabStripItem itm;
         private FATabStripItemChangeTypes changeType;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public TabStripItemChangedEventArgs(FATabStripItem item, FATabStripItemChangeTypes type)
         {
             changeType = type;
@@ -23,13 +21,11 @@ namespace FarsiLibrary.Win
         /// </summary>
         public FATabStripItemChangeTypes ChangeType
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return changeType; }
         }
 
         public FATabStripItem Item
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return itm; }
         }
     }

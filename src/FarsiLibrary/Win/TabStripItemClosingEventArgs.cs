@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace FarsiLibrary.Win
 {
@@ -11,7 +10,6 @@ namespace FarsiLibrary.Win
         bool _cancel;
         FATabStripItem _item;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public TabStripItemClosingEventArgs(FATabStripItem item)
         {
             // Closing proceeds unless some handler sets Cancel.
@@ -24,17 +22,13 @@ namespace FarsiLibrary.Win
         /// </summary>
         public FATabStripItem Item
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _item; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _item = value; }
         }
 
         public bool Cancel
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _cancel; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _cancel = value; }
         }
     }

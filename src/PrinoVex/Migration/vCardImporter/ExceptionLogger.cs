@@ -1,6 +1,5 @@
 using System;
 using log4net;
-using System.Runtime.CompilerServices;
 
 
 namespace PrinoVex.Migration.vCardImporter
@@ -17,7 +16,6 @@ namespace PrinoVex.Migration.vCardImporter
         public static ILog m_objLogFile = LogManager.GetLogger("");
 
         #region Catch Data Errors
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void logError(string message, Exception ex)
         {
             if (!string.IsNullOrEmpty(message))
@@ -31,7 +29,6 @@ namespace PrinoVex.Migration.vCardImporter
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void logError(string message, string Error)
         {
             if (!string.IsNullOrEmpty(message))
@@ -41,7 +38,6 @@ namespace PrinoVex.Migration.vCardImporter
                 m_objLogFile.Error(Error);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void logDebug(string message)
         {
             if (!string.IsNullOrEmpty(message))

@@ -1,14 +1,12 @@
 namespace PrinoVex.Migration.vCardReader {
     using System;
     using System.Collections;
-    using System.Runtime.CompilerServices;
     using Redemption;
     /// <summary>
     /// Plain data holder for one contact read from a business card; every field is public and may
     /// be left null.
     /// </summary>
     public class Contact {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Contact() {
             // DateTime.MinValue marks a date as absent, so code reading these fields should
             // compare against MinValue rather than null.

@@ -1,5 +1,4 @@
 namespace PrinoVex.Migration.vCardImporter.Properties {
-    using System.Runtime.CompilerServices;
     
     
     /// <summary>
@@ -18,7 +17,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal Resources() {
         }
         
@@ -27,7 +25,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PrinoVex.Migration.vCardImporter.Properties.Resources", typeof(Resources).Assembly);
@@ -43,11 +40,9 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 return resourceCulture;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 resourceCulture = value;
             }
@@ -57,7 +52,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap back1 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("back1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -68,7 +62,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap back3 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("back3", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -79,7 +72,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap buy {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("buy", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -90,7 +82,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap exit {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("exit", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -101,7 +92,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap header_vcard_importer2 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("header_vcard-importer2", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -112,7 +102,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap help {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("help", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -123,7 +112,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap help1 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("help1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -134,7 +122,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap index {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("index", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -145,7 +132,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_about {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_about", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -156,7 +142,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_exit {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_exit", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -167,7 +152,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_help {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_help", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -178,7 +162,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_help_content {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_help-content", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -189,7 +172,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_help1 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_help1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -200,7 +182,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_help2 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_help2", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -211,7 +192,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_home {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_home", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -222,7 +202,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_pre_requisite {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_pre-requisite", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -233,7 +212,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_suport_F_online {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_suport-F-online", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -244,7 +222,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap m_web {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("m_web", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -255,7 +232,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap pre_req {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("pre-req", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -266,7 +242,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap sectionheader {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("sectionheader", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -277,7 +252,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap spalsh_vcard_importer {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("spalsh_vcard-importer", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -288,7 +262,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap stamp {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("stamp", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -299,7 +272,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap vcard {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("vcard", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -310,7 +282,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap view {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("view", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -321,7 +292,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _40 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("40", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -332,7 +302,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _57 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("57", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -343,7 +312,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _41 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("41", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -354,7 +322,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap about_us {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("about_us", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -365,7 +332,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap data_warning_1 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("data_warning_1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -376,7 +342,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _37 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("37", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -387,7 +352,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap Buy_Now {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("Buy_Now", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -398,7 +362,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _44 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("44", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -409,7 +372,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap Support {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("Support", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -420,7 +382,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _63 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("63", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -431,7 +392,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap _46 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("46", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -442,7 +402,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap Background_Image {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("Background_Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
@@ -453,7 +412,6 @@ namespace PrinoVex.Migration.vCardImporter.Properties {
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap topBar {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object obj = ResourceManager.GetObject("topBar", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
