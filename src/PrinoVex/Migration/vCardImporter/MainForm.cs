@@ -193,7 +193,7 @@ namespace PrinoVex.Migration.vCardImporter
             {
                 // The link always opens in that browser rather than the system default; a failure
                 // to start it is logged and not shown to the user.
-                System.Diagnostics.Process.Start("IExplore.exe", websiteName);
+                Process.Start("IExplore.exe", websiteName);
             }
             catch (Exception ex)
             {
@@ -528,7 +528,7 @@ namespace PrinoVex.Migration.vCardImporter
             BodyPanel.Controls.Clear();
             obj_SelectvCardFolderUsrCntrl.Dock = DockStyle.Fill;
             BodyPanel.Controls.Add(obj_SelectvCardFolderUsrCntrl);
-            System.Windows.Forms.Application.DoEvents();
+            Application.DoEvents();
         }
         #endregion obj_ImportUserControl_previousButtonClickEvent()        
         
@@ -549,12 +549,12 @@ namespace PrinoVex.Migration.vCardImporter
                 // batch; the full edition imports contact by contact as each one is read.
                 if (!Gadgets.Util.IsFullVersion())
                 {
-                    obj_vCardReader.RaiseContactListEvent += new PrinoVex.Migration.vCardReader.vCardReaderEngine.RaiseContactList(obj_vCardReader_RaiseContactListEvent);
+                    obj_vCardReader.RaiseContactListEvent += new vCardReaderEngine.RaiseContactList(obj_vCardReader_RaiseContactListEvent);
                     obj_vCardReader.ReadvCardFileSyn(m_vCardFolderPath);
                 }
                 else
                 {
-                    obj_vCardReader.RaisecontactEvent += new PrinoVex.Migration.vCardReader.vCardReaderEngine.RaiseContact(obj_vCardReader_RaisecontactEvent);
+                    obj_vCardReader.RaisecontactEvent += new vCardReaderEngine.RaiseContact(obj_vCardReader_RaisecontactEvent);
                     obj_vCardReader.ReadvCardAsyn(m_vCardFolderPath);
                 }
             }
@@ -626,9 +626,8 @@ namespace PrinoVex.Migration.vCardImporter
                 // the UI thread updates nothing.
                 if (this.InvokeRequired)
                 {
-                    vCardReaderEngine.UpdateProgressBar Did = new vCardReaderEngine.UpdateProgressBar(UpdateProgressBarMethod);
                     // Invoke waits, so the reader is paused until the screen has been updated.
-                    this.Invoke(Did, new object[] { p_percent, p_incrementCount, p_ContactInfo });
+                    this.Invoke(new vCardReaderEngine.UpdateProgressBar(UpdateProgressBarMethod), new object[] { p_percent, p_incrementCount, p_ContactInfo });
                 }
                 
             }
@@ -673,7 +672,7 @@ namespace PrinoVex.Migration.vCardImporter
                     {
                         if (Contactinfo[i] != null)
                         {
-                            obj_ImportUserControl.dataGridViewContact.Rows[0].Cells[i].Value = Contactinfo[i].ToString();
+                            obj_ImportUserControl.dataGridViewContact.Rows[0].Cells[i].Value = Contactinfo[i];
                         }
                     }
                     catch (Exception ex)

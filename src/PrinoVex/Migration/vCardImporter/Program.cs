@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using PrinoVex;
 
 namespace PrinoVex.Migration.vCardImporter
 {
     static class Program
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         [STAThread]
         static void Main()
         {
@@ -15,7 +13,7 @@ namespace PrinoVex.Migration.vCardImporter
             // created.
             if (PrinoVex.Gadgets.Util.checkPrevInstance())
             {
-                PrinoVex.Gadgets.Util.ShowAlert(Messages.AppTitle, string.Concat("An instance of the application is already running. Please close the previous instance."), PrinoVex.Gadgets.Choice.OK);
+                PrinoVex.Gadgets.Util.ShowAlert(Messages.AppTitle, "An instance of the application is already running. Please close the previous instance.", PrinoVex.Gadgets.Choice.OK);
                 return;
             }
             // Visual styles must be enabled before the first form exists.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -136,7 +135,6 @@ namespace PrinoVex.Migration.vCardReader
                             {
                                 objStringBuilder.Append(sLine + "\n");
                                 ParseVCardBlock(objStringBuilder.ToString());
-                                objStringBuilder = null;
                                 objStringBuilder = new StringBuilder();
                             }
                         }
@@ -230,9 +228,8 @@ namespace PrinoVex.Migration.vCardReader
         /// </summary>
         internal void ParseVCardBlock(string vCardContant)
         {
-            Contact objContact = new global::PrinoVex.Migration.vCardReader.Contact();
+            Contact objContact = new Contact();
             RegexOptions RegExOptions = RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.IgnorePatternWhitespace;
-            NameValueCollection nvCollectionFilterProperties = new NameValueCollection();
             // This matches one property per line: the name goes to strElement and the value to
             // strValue. A value whose lines end in '=' (quoted-printable soft breaks) carries on
             // across those lines, so a multi-line NOTE comes through as one match.
@@ -806,14 +803,12 @@ namespace PrinoVex.Migration.vCardReader
         /// </summary>
         private void ContactSaveToPst(Contact objContact)
         {
-            RDOMail NewContact = null;
             RDOContactItem newMail = null;
             string[] ContactInfo = new string[4];
 
             try
             {
-                NewContact = TargetFolder.Items.Add("IPM.Contact");
-                newMail = (RDOContactItem)NewContact;
+                newMail = (RDOContactItem)TargetFolder.Items.Add("IPM.Contact");
 
                 // Dates are copied only when they are set and have a year below 4500. Other values
                 // leave the item's date empty.
@@ -909,14 +904,14 @@ namespace PrinoVex.Migration.vCardReader
                 {
                     if (UpdateProgressBarEvent != null)
                     {
-                        float percent = (float)count / (float)5 * 100;
+                        float percent = (float)count / 5 * 100;
                         UpdateProgressBarEvent(percent, count, ContactInfo);
                     }
                 }
                 else
                     if (UpdateProgressBarEvent != null)
                     {
-                        float percent = (float)count / (float)incrementCount * 100;
+                        float percent = (float)count / incrementCount * 100;
                         UpdateProgressBarEvent(percent, count, ContactInfo);
                     }
             }
