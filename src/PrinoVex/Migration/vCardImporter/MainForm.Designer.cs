@@ -35,12 +35,12 @@ namespace PrinoVex.Migration.vCardImporter
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemHelp = new System.Windows.Forms.ToolStripMenuItem();
-            this.preToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.prerequisitesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutUsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewBlogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewWebsiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.buyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlHeader = new System.Windows.Forms.Panel();
             this.pnlToolStrip = new System.Windows.Forms.Panel();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
@@ -106,11 +106,11 @@ namespace PrinoVex.Migration.vCardImporter
             this.MenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.toolStripMenuItemHelp,
-            this.preToolStripMenuItem,
-            this.helpToolStripMenuItem,
+            this.prerequisitesToolStripMenuItem,
+            this.aboutToolStripMenuItem,
             this.viewBlogToolStripMenuItem,
             this.viewWebsiteToolStripMenuItem,
-            this.toolStripMenuItem1});
+            this.buyToolStripMenuItem});
             this.MenuStrip.Location = new System.Drawing.Point(-4, -4);
             this.MenuStrip.Name = "MenuStrip";
             this.MenuStrip.Size = new System.Drawing.Size(559, 24);
@@ -146,24 +146,24 @@ namespace PrinoVex.Migration.vCardImporter
             this.toolStripMenuItemHelp.Text = "Help";
             this.toolStripMenuItemHelp.Click += new System.EventHandler(this.toolStripMenuItemHelp_Click);
             // 
-            // preToolStripMenuItem
+            // prerequisitesToolStripMenuItem
             // 
-            this.preToolStripMenuItem.Image = global::PrinoVex.Migration.vCardImporter.Properties.Resources._41;
-            this.preToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
-            this.preToolStripMenuItem.Name = "preToolStripMenuItem";
-            this.preToolStripMenuItem.Size = new System.Drawing.Size(106, 20);
-            this.preToolStripMenuItem.Text = "Prerequisites";
-            this.preToolStripMenuItem.Click += new System.EventHandler(this.preToolStripMenuItem_Click);
+            this.prerequisitesToolStripMenuItem.Image = global::PrinoVex.Migration.vCardImporter.Properties.Resources._41;
+            this.prerequisitesToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+            this.prerequisitesToolStripMenuItem.Name = "prerequisitesToolStripMenuItem";
+            this.prerequisitesToolStripMenuItem.Size = new System.Drawing.Size(106, 20);
+            this.prerequisitesToolStripMenuItem.Text = "Prerequisites";
+            this.prerequisitesToolStripMenuItem.Click += new System.EventHandler(this.prerequisitesToolStripMenuItem_Click);
             // 
-            // helpToolStripMenuItem
+            // aboutToolStripMenuItem
             // 
-            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aboutToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aboutUsToolStripMenuItem});
-            this.helpToolStripMenuItem.Image = global::PrinoVex.Migration.vCardImporter.Properties.Resources.about_us;
-            this.helpToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
-            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
-            this.helpToolStripMenuItem.Size = new System.Drawing.Size(66, 20);
-            this.helpToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Image = global::PrinoVex.Migration.vCardImporter.Properties.Resources.about_us;
+            this.aboutToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+            this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+            this.aboutToolStripMenuItem.Size = new System.Drawing.Size(66, 20);
+            this.aboutToolStripMenuItem.Text = "About";
             // 
             // aboutUsToolStripMenuItem
             // 
@@ -191,14 +191,14 @@ namespace PrinoVex.Migration.vCardImporter
             this.viewWebsiteToolStripMenuItem.Text = "Home";
             this.viewWebsiteToolStripMenuItem.Click += new System.EventHandler(this.viewWebsiteToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // buyToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Image = global::PrinoVex.Migration.vCardImporter.Properties.Resources.Buy_Now;
-            this.toolStripMenuItem1.ImageTransparentColor = System.Drawing.Color.White;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(52, 20);
-            this.toolStripMenuItem1.Text = "Buy";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.buyToolStripMenuItem.Image = global::PrinoVex.Migration.vCardImporter.Properties.Resources.Buy_Now;
+            this.buyToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.White;
+            this.buyToolStripMenuItem.Name = "buyToolStripMenuItem";
+            this.buyToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
+            this.buyToolStripMenuItem.Text = "Buy";
+            this.buyToolStripMenuItem.Click += new System.EventHandler(this.buyToolStripMenuItem_Click);
             // 
             // pnlHeader
             // 
@@ -379,17 +379,17 @@ namespace PrinoVex.Migration.vCardImporter
         private System.Windows.Forms.ToolStripButton toolStripExit;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutUsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewBlogToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewWebsiteToolStripMenuItem;
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
-        private System.Windows.Forms.ToolStripMenuItem preToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem prerequisitesToolStripMenuItem;
         public System.Windows.Forms.ToolStripButton toolStripImport;
         public System.Windows.Forms.ToolStripButton toolStripHome;
         private System.Windows.Forms.ToolStripButton toolStripHelp;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemHelp;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem buyToolStripMenuItem;
     }
 }

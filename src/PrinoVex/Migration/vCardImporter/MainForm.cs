@@ -95,7 +95,7 @@ namespace PrinoVex.Migration.vCardImporter
                 this.Text = Messages.AppTitle + "-" + Messages.FullVersion;
                 // Both Buy entries, on the menu and on the tool strip, are disabled together so
                 // the full edition offers no purchase link anywhere.
-                toolStripMenuItem1.Enabled = false;
+                buyToolStripMenuItem.Enabled = false;
                 toolStripBuy.Enabled = false;
             }
             else
@@ -257,8 +257,8 @@ namespace PrinoVex.Migration.vCardImporter
         }
         #endregion viewWebsiteToolStripMenuItem_Click(object sender, EventArgs e)
 
-        #region preToolStripMenuItem_Click(object sender, EventArgs e)
-        private void preToolStripMenuItem_Click(object sender, EventArgs e)
+        #region prerequisitesToolStripMenuItem_Click(object sender, EventArgs e)
+        private void prerequisitesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -267,14 +267,14 @@ namespace PrinoVex.Migration.vCardImporter
             catch (Exception ex)
             {
                 // Logging of Exception
-                ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  preToolStripMenuItem_Click()", ex);
+                ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  prerequisitesToolStripMenuItem_Click()", ex);
             }
         }
-        #endregion preToolStripMenuItem_Click(object sender, EventArgs e)
+        #endregion prerequisitesToolStripMenuItem_Click(object sender, EventArgs e)
 
-        #region toolStripMenuItem1_Click(object sender, EventArgs e)
+        #region buyToolStripMenuItem_Click(object sender, EventArgs e)
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void buyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -283,11 +283,11 @@ namespace PrinoVex.Migration.vCardImporter
             catch (Exception ex)
             {
                 // Logging of Exception
-                ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  toolStripMenuItem1_Click()", ex);
+                ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  buyToolStripMenuItem_Click()", ex);
             }
         }
 
-        #endregion toolStripMenuItem1_Click(object sender, EventArgs e)
+        #endregion buyToolStripMenuItem_Click(object sender, EventArgs e)
         #endregion MenuStrip Button Code
         #endregion MenuStrip
 
