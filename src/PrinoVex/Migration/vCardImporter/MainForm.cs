@@ -478,12 +478,8 @@ namespace PrinoVex.Migration.vCardImporter
         }
         #endregion obj_SelectvCardFolderUsrCntrl_CancelButtonClickEvent()
 
-        #region obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent(string m_vCardFolderPath, string m_newPSTFolderPath, string m_ProfileName, string m_ExistingPSTPath)
-        /// <summary>
-        /// The parameter names hide the fields, which is why the assignments below qualify the
-        /// fields with this.
-        /// </summary>
-        private void obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent(string m_vCardFolderPath, string m_newPSTFolderPath, string m_ProfileName, string m_ExistingPSTPath)
+        #region obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent(string p_vCardFolderPath, string p_newPSTFolderPath, string p_ProfileName, string p_ExistingPSTPath)
+        private void obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent(string p_vCardFolderPath, string p_newPSTFolderPath, string p_ProfileName, string p_ExistingPSTPath)
         {
             try
             {
@@ -496,10 +492,10 @@ namespace PrinoVex.Migration.vCardImporter
                 BodyPanel.Controls.Add(obj_ImportUserControl);
                 // The paths are stored in fields before the worker starts because DoWork and the
                 // progress callbacks read them from there.
-                this.m_vCardFolderPath = m_vCardFolderPath;
-                this.m_profileName = m_ProfileName;
-                this.m_newPstFolderPath = m_newPSTFolderPath;
-                this.m_existingPstPath = m_ExistingPSTPath;
+                m_vCardFolderPath = p_vCardFolderPath;
+                m_profileName = p_ProfileName;
+                m_newPstFolderPath = p_newPSTFolderPath;
+                m_existingPstPath = p_ExistingPSTPath;
                 // RunWorkerAsync throws if the worker is still busy; that exception is caught and
                 // logged below.
                 backgroundWorker1.RunWorkerAsync();
@@ -510,7 +506,7 @@ namespace PrinoVex.Migration.vCardImporter
                 ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent()", ex);
             }
         }
-        #endregion obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent(string m_vCardFolderPath, string m_newPSTFolderPath, string m_ProfileName, string m_ExistingPSTPath)
+        #endregion obj_SelectvCardFolderUsrCntrl_ImportButtonClickEvent(string p_vCardFolderPath, string p_newPSTFolderPath, string p_ProfileName, string p_ExistingPSTPath)
         #endregion Select vCard Folder
 
         #region Import User control

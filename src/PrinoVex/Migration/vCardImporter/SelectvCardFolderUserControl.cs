@@ -19,18 +19,18 @@ namespace PrinoVex.Migration.vCardImporter
         /// browsing a folder afterwards then enables Import. A radio switch, which shows an empty
         /// target, clears it.
         /// </summary>
-        private bool m_Check = false;
+        private bool m_destinationChosen = false;
         private SelectFolderUserControl m_selectFolderUserControl;
         private ProfileListUserControl m_SelectProfileUserControl;
         private SelectPstFileUserControl m_SelectPstFileUserControl;
 
         public delegate void CancelButtonClick();
         /// <summary>
-        /// Arguments follow the field of the same name. Only the one matching the chosen option is
-        /// refreshed on a click; the others keep whatever an earlier click stored, so a receiver
-        /// cannot tell from non-null which option was picked.
+        /// Each argument carries the field named like it, with m_ for p_. Only the one matching the
+        /// chosen option is refreshed on a click; the others keep whatever an earlier click stored,
+        /// so a receiver cannot tell from non-null which option was picked.
         /// </summary>
-        public delegate void ImportButtonClick(string m_vCardFolderPath,string m_newPSTFolderPath, string m_ProfileName, string m_ExistingPSTPath);
+        public delegate void ImportButtonClick(string p_vCardFolderPath,string p_newPSTFolderPath, string p_ProfileName, string p_ExistingPSTPath);
 
         /// <summary>
         /// Cancel buttton click event 
@@ -64,7 +64,7 @@ namespace PrinoVex.Migration.vCardImporter
             {
                 //Disable Import Button
                 btnImport.Enabled = false;
-                m_Check = false;
+                m_destinationChosen = false;
 
                 try
                 {
@@ -115,13 +115,14 @@ namespace PrinoVex.Migration.vCardImporter
         private void m_SelectPstFileUserControl_EnableImportButtonEvent()
         {
             // Import needs both a target and a vCard folder. If the folder is not chosen yet,
-            // m_Check records that the target is ready so btnBrowse_Click can enable Import later.
+            // m_destinationChosen records that the target is ready so btnBrowse_Click can enable
+            // Import later.
             if (string.IsNullOrEmpty(m_vCardFolderPath) == false)
             {
                 btnImport.Enabled = true;
             }
             else
-                m_Check = true;
+                m_destinationChosen = true;
         }
 
 
@@ -141,7 +142,7 @@ namespace PrinoVex.Migration.vCardImporter
                 {
                     //Disabling Import button 
                     btnImport.Enabled = false;
-                    m_Check = false;
+                    m_destinationChosen = false;
 
                     //Select Profile user control will  be added on form 
                     paneloptionbase.Controls.Clear();
@@ -178,7 +179,7 @@ namespace PrinoVex.Migration.vCardImporter
                 btnImport.Enabled = true;
             }
             else
-                m_Check = true;
+                m_destinationChosen = true;
         }
 
 
@@ -194,7 +195,7 @@ namespace PrinoVex.Migration.vCardImporter
                 {
                     //Disabling Import button 
                     btnImport.Enabled = false;
-                    m_Check = false;
+                    m_destinationChosen = false;
 
                     //Select folder user control will  be added on form 
                     paneloptionbase.Controls.Clear();
@@ -226,7 +227,7 @@ namespace PrinoVex.Migration.vCardImporter
                 btnImport.Enabled = true;
             }
             else
-                m_Check = true;
+                m_destinationChosen = true;
         }
 
 
@@ -254,8 +255,8 @@ namespace PrinoVex.Migration.vCardImporter
                 }
                 l_folderBrowser.Dispose();
 
-                //cehck variable is ture than newly folder or Existing PST file browse. Enable Import button
-                if (m_Check == true)
+                //If the destination was chosen before the vCard folder, enable Import button
+                if (m_destinationChosen == true)
                 {
                     btnImport.Enabled = true;
                 }
@@ -297,7 +298,7 @@ namespace PrinoVex.Migration.vCardImporter
 
                 // Import stays disabled after this click whether or not the import event is
                 // raised; it is enabled again only by an enable event from a target control or by
-                // browsing while m_Check is set.
+                // browsing while m_destinationChosen is set.
                 btnImport.Enabled = false;
 
                 //Used for check destination option is selected or not 
@@ -366,9 +367,9 @@ namespace PrinoVex.Migration.vCardImporter
         /// created for Exixting PST FIle path from PST file User control 
         /// use for setting  PST file path into string variable 
         /// </summary>
-        private void m_SelectPstFileUserControl_PSTFilePathEvent(string p_newPSTFolderPath)
+        private void m_SelectPstFileUserControl_PSTFilePathEvent(string p_pstFilePath)
         {
-            m_ExistingPSTPath = p_newPSTFolderPath;
+            m_ExistingPSTPath = p_pstFilePath;
         }
 
         /// <summary>
