@@ -612,9 +612,9 @@ namespace PrinoVex.Migration.vCardImporter
         }
         #endregion obj_vCardReader_RaiseContactListEvent(ArrayList objContactList)
 
-        #region obj_vCardReader_UpdateProgressBarEvent(float p_percent, int p_incrementCount, string[] p_ContactInfo)
+        #region obj_vCardReader_UpdateProgressBarEvent(float p_percent, int p_savedCount, string[] p_ContactInfo)
         
-        void obj_vCardReader_UpdateProgressBarEvent(float p_percent, int p_incrementCount, string[] p_ContactInfo)
+        void obj_vCardReader_UpdateProgressBarEvent(float p_percent, int p_savedCount, string[] p_ContactInfo)
         {
             try
             {
@@ -623,7 +623,7 @@ namespace PrinoVex.Migration.vCardImporter
                 if (this.InvokeRequired)
                 {
                     // Invoke waits, so the reader is paused until the screen has been updated.
-                    this.Invoke(new vCardReaderEngine.UpdateProgressBar(UpdateProgressBarMethod), new object[] { p_percent, p_incrementCount, p_ContactInfo });
+                    this.Invoke(new vCardReaderEngine.UpdateProgressBar(UpdateProgressBarMethod), new object[] { p_percent, p_savedCount, p_ContactInfo });
                 }
                 
             }
@@ -634,7 +634,7 @@ namespace PrinoVex.Migration.vCardImporter
             }
         }
         
-        private void UpdateProgressBarMethod(float p_percent, int p_incrementCount, string[] Contactinfo)
+        private void UpdateProgressBarMethod(float p_percent, int p_savedCount, string[] Contactinfo)
         {
             try
             {
@@ -655,7 +655,7 @@ namespace PrinoVex.Migration.vCardImporter
                     obj_ImportUserControl.lblOption.Text = "New Microsoft Outlook (PST File)";
                 }
                 obj_ImportUserControl.lblvCardPath.Text = m_vCardFolderPath;
-                obj_ImportUserControl.lblvCardCount.Text = p_incrementCount.ToString();
+                obj_ImportUserControl.lblvCardCount.Text = p_savedCount.ToString();
                 // The percent value is cut down to a whole number, for example 42.7 becomes 42; a
                 // value outside the progress bar range throws and is logged.
                 obj_ImportUserControl.progressBarImport.Value = (int)p_percent;
@@ -684,7 +684,7 @@ namespace PrinoVex.Migration.vCardImporter
                 ExceptionLogger.logError("PrinoVex.Migration.vCardImporter   MainForm  UpdateProgressBarMethod()", ex);
             }
         }
-        #endregion obj_vCardReader_UpdateProgressBarEvent(float p_percent, int p_incrementCount, string[] p_ContactInfo)
+        #endregion obj_vCardReader_UpdateProgressBarEvent(float p_percent, int p_savedCount, string[] p_ContactInfo)
 
         #region backgroundWorker1_RunWorkerCompleted
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -21,17 +21,17 @@ namespace PrinoVex.Migration.vCardReader
         private RDOSession m_oSession;
         private RDOPstStore m_oPstStore;
         private RDOFolder TargetFolder;
-        private int incrementCount = 0;
+        private int fileCount = 0;
         private int count = 0;
         private string pstFilePath;
         private int pstFileCounter;
         private int pstFilecrated = 0;
-        private ArrayList _CList;
+        private ArrayList contactList;
 
         public delegate void RaiseContact(Contact objContact);
         public delegate void RaiseContactList(ArrayList objContactList);
-        public delegate void UpdateProgressBar(float p_percent, int p_incrementCount, string[] ContactInfo);
-        public delegate void UpdateUI(Contact objContact, float p_percent, int p_incrementCount);
+        public delegate void UpdateProgressBar(float p_percent, int p_savedCount, string[] ContactInfo);
+        public delegate void UpdateUI(Contact objContact, float p_percent, int p_savedCount);
 
         public event RaiseContact RaisecontactEvent;
         public event RaiseContactList RaiseContactListEvent;
@@ -42,7 +42,7 @@ namespace PrinoVex.Migration.vCardReader
         {
             m_oSession = new RDOSessionClass();
             pstFileCounter = 1;
-            _CList = new ArrayList();
+            contactList = new ArrayList();
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace PrinoVex.Migration.vCardReader
             string[] filepath = Directory.GetFiles(p_sourceDirPath, "*.vcf", SearchOption.AllDirectories);
             if (filepath != null && filepath.Length > 0)
             {
-                // incrementCount is the number of files and is used later as the progress
-                // denominator. A file holding several cards can push the percentage past 100.
-                incrementCount = filepath.Length;
+                // fileCount is used later as the progress denominator. A file holding several
+                // cards can push the percentage past 100.
+                fileCount = filepath.Length;
                 foreach (string file in filepath)
                 {
                     try
@@ -82,7 +82,7 @@ namespace PrinoVex.Migration.vCardReader
                 string[] filepath = Directory.GetFiles(p_sourceDirPath, "*.vcf", SearchOption.AllDirectories);
                 if (filepath != null && filepath.Length > 0)
                 {
-                    incrementCount = filepath.Length;
+                    fileCount = filepath.Length;
                     int i = 0;
                     foreach (string file in filepath)
                     {
@@ -105,7 +105,7 @@ namespace PrinoVex.Migration.vCardReader
                 // path was given.
                 if (RaiseContactListEvent != null)
                 {
-                    RaiseContactListEvent(_CList);
+                    RaiseContactListEvent(contactList);
                 }
             }
         }
@@ -639,12 +639,12 @@ namespace PrinoVex.Migration.vCardReader
                     }
                 }
                 // When a per-contact handler is attached, each contact is passed on right away and
-                // is not added to _CList. When no handler is attached, the contact is collected
+                // is not added to contactList. When no handler is attached, the contact is collected
                 // for RaiseContactListEvent.
                 if (RaisecontactEvent != null)
                     RaisecontactEvent(objContact);
                 else
-                    this._CList.Add(objContact);
+                    this.contactList.Add(objContact);
             }
             catch (Exception ex)
             {
@@ -899,7 +899,7 @@ namespace PrinoVex.Migration.vCardReader
                 newMail.Save();
                 // For the first five saves of a trial copy, progress is measured against 5
                 // contacts: with count 2 this gives 2/5*100 = 40. Otherwise it is
-                // count/incrementCount*100.
+                // count/fileCount*100.
                 if (!Util.IsFullVersion() && count <= 5)
                 {
                     if (UpdateProgressBarEvent != null)
@@ -911,7 +911,7 @@ namespace PrinoVex.Migration.vCardReader
                 else
                     if (UpdateProgressBarEvent != null)
                     {
-                        float percent = (float)count / incrementCount * 100;
+                        float percent = (float)count / fileCount * 100;
                         UpdateProgressBarEvent(percent, count, ContactInfo);
                     }
             }
